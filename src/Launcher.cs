@@ -1028,7 +1028,9 @@ namespace Sen2Launcher
 
         private void Launcher_Shown(object sender, EventArgs e)
         {
-            setHTML("start.html");
+            // Mono enters the first control after Shown, which would replace the start page at
+            // once; queued, the start page comes after that on every platform.
+            BeginInvoke(new Action(() => setHTML("start.html")));
         }
 
         private void trackBarFOV_ValueChanged(object sender, EventArgs e)
