@@ -35,10 +35,7 @@ namespace Sen2Launcher.Tests
             {
                 foreach (string name in lists)
                     Assert.True(Find<ComboBox>(launcher, name).Items.Count >= 2, name);
-                Assert.Equal(new[] { 0, 0, 0, 1, 0, 1, 0, 0, 0, 2 },
-                    new[] { "comboBoxMode", "comboBoxFramerate", "comboBoxMSAA", "comboBoxShadows", "comboBoxShadowDistance",
-                            "comboBoxShadowCasters", "comboBoxShadowFiltering", "comboBoxControl", "comboBoxLanguage", "comboBoxAutosave" }
-                        .Select(n => Index(launcher, n)));
+                Assert.Equal(new[] { 0, 0, 0, 1, 0, 1, 0, 0, 0, 2 }, lists.Where(n => n != "comboBoxRes").Select(n => Index(launcher, n)));
                 var screen = Screen.PrimaryScreen.Bounds;
                 var res = Find<ComboBox>(launcher, "comboBoxRes");
                 Assert.Contains(res.Text, new[] { screen.Width + "x" + screen.Height, "1280x720" });
@@ -124,20 +121,23 @@ namespace Sen2Launcher.Tests
             return File.ReadAllText("game.log").Trim();
         }
 
+        static readonly string[] presetLists =
+        {
+            "comboBoxFramerate", "comboBoxMSAA", "comboBoxShadows", "comboBoxShadowDistance", "comboBoxShadowCasters", "comboBoxShadowFiltering"
+        };
+
         [Fact]
         public void PresetButtonsSetTheirOptions()
         {
             using (var launcher = new Launcher())
             {
                 Click(launcher, "buttonMaximum");
-                Assert.Equal(new[] { 1, 3, 3, 1, 2, 2 }, new[] { "comboBoxFramerate", "comboBoxMSAA", "comboBoxShadows",
-                    "comboBoxShadowDistance", "comboBoxShadowCasters", "comboBoxShadowFiltering" }.Select(n => Index(launcher, n)));
+                Assert.Equal(new[] { 1, 3, 3, 1, 2, 2 }, presetLists.Select(n => Index(launcher, n)));
                 Assert.Equal(55, Find<TrackBar>(launcher, "trackBarFOV").Value);
                 Assert.True(Find<CheckBox>(launcher, "checkBoxHBAO").Checked);
 
                 Click(launcher, "buttonPortable");
-                Assert.Equal(new[] { 0, 0, 0, 0, 0, 0 }, new[] { "comboBoxFramerate", "comboBoxMSAA", "comboBoxShadows",
-                    "comboBoxShadowDistance", "comboBoxShadowCasters", "comboBoxShadowFiltering" }.Select(n => Index(launcher, n)));
+                Assert.Equal(new[] { 0, 0, 0, 0, 0, 0 }, presetLists.Select(n => Index(launcher, n)));
                 Assert.Equal(45, Find<TrackBar>(launcher, "trackBarFOV").Value);
                 Assert.False(Find<CheckBox>(launcher, "checkBoxHBAO").Checked);
             }
