@@ -44,6 +44,7 @@ namespace Sen2Launcher
             // The result is applied even when the dialog is dismissed, so whatever binding the
             // dialog holds at that point replaces the old one.
             setBinding(bIndex, InputFromKey.binding);
+            InputFromKey.Dispose();
         }
 
         private void setBinding(int bIndex, Binding binding)
@@ -60,14 +61,19 @@ namespace Sen2Launcher
             set { labelDesc.Text = value; }
         }
 
+        // The label's own font is replaced and disposed; the one it inherits from this control is not.
         private void buttonMapping_MouseEnter(object sender, EventArgs e)
         {
-            labelDesc.Font = new Font(labelDesc.Font, FontStyle.Bold);
+            Font old = labelDesc.Font;
+            labelDesc.Font = new Font(old, FontStyle.Bold);
+            if (old != Font) old.Dispose();
         }
 
         private void buttonMapping_MouseLeave(object sender, EventArgs e)
         {
-            labelDesc.Font = new Font(labelDesc.Font, FontStyle.Regular);
+            Font old = labelDesc.Font;
+            labelDesc.Font = new Font(old, FontStyle.Regular);
+            if (old != Font) old.Dispose();
         }
 
         #region Writing and Reading

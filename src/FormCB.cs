@@ -91,6 +91,13 @@ namespace Sen2Launcher
 
         private void buttonOK_Click(object sender, EventArgs e)
         {
+            // A box is empty only after a failed load; saving it would write an incomplete file.
+            if (buttons.Any(b => b.SelectedItem == null))
+            {
+                MessageBox.Show("有按键未选择动作，请为其选择动作或恢复默认按键。", Text);
+                return;
+            }
+
             // Creates the settings folder on the first save so XmlWriter.Create can open the file.
             Directory.CreateDirectory(SettingsPaths.Folder);
             var xws = new XmlWriterSettings();
@@ -127,8 +134,7 @@ namespace Sen2Launcher
             // so this array and the XML must keep the same order.
             writer.WriteAttributeString("index", Array.IndexOf(buttons, comboBox).ToString());
             writer.WriteAttributeString("binding", ((int)binding).ToString());
-            // Throws when the box has no selection, for example after a failed load. The exception
-            // escapes before Close, leaving a partly written file.
+            // Every box has a selection here: buttonOK_Click saves nothing while one is empty.
             int instruction = (int)((int)((comboBox.SelectedItem as ComboBoxActionItem).action));
             writer.WriteAttributeString("action", instruction.ToString());
             writer.WriteEndElement();
@@ -136,15 +142,16 @@ namespace Sen2Launcher
 
         void loadBindings(string path)
         {
-            // Any read or parse error stops the load without a message. Boxes set before the error
+            // Any read or parse error stops the load with a message. Boxes set before the error
             // keep their new values and the rest keep what they had, which can be empty.
             try
             {
                 using (XmlReader reader = XmlReader.Create(path))
                 {
                     reader.ReadStartElement("controls");
-                    // Reads exactly one control element per box. Extra elements are ignored, and
-                    // with fewer elements ReadToFollowing fails and the load stops there.
+                    // Reads exactly one control element per box. With extra elements ReadEndElement
+                    // fails after every box is set, and with fewer ReadToFollowing fails and the load
+                    // stops there.
                     for (int i = 0; i < buttons.Length; i++)
                     {
                         reader.ReadToFollowing("control");
@@ -167,12 +174,14 @@ namespace Sen2Launcher
                             }
                         }
                     }
+                    // Steps past the last control element, which has no end tag, to </controls>.
+                    reader.Read();
                     reader.ReadEndElement();
                 }
             }
             catch (Exception)
             {
-
+                MessageBox.Show("无法读取按键设置文件：" + path, Text);
             }
         }
 

@@ -84,6 +84,13 @@ namespace Sen2Launcher
 
         private void buttonOK_Click(object sender, EventArgs e)
         {
+            // A row lacks a binding only after a failed load; saving it would write an incomplete file.
+            if (bindingControls.Any(b => b.bindings.Contains(null)))
+            {
+                MessageBox.Show("有按键未能读取，请重新绑定或恢复默认按键。", Text);
+                return;
+            }
+
             // The folder may not exist on first save; creating it when it already exists is
             // harmless.
             Directory.CreateDirectory(SettingsPaths.Folder);
@@ -125,8 +132,8 @@ namespace Sen2Launcher
         }
 
         /// <summary>
-        /// Any parse or file error is swallowed, leaving whatever bindings were already loaded,
-        /// possibly half-updated.
+        /// Any parse or file error stops the load with a message, leaving whatever bindings were
+        /// already loaded, possibly half-updated.
         /// </summary>
         private void loadFile(string filename)
         {
@@ -153,7 +160,7 @@ namespace Sen2Launcher
             }
             catch (Exception)
             {
-                // do nothing
+                MessageBox.Show("无法读取按键设置文件：" + filename, Text);
             }
         }
 

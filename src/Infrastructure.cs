@@ -118,7 +118,7 @@ namespace Sen2Launcher
                 dictionary["Map / Pause / Skip (Start)"] = "マップ / ポーズ / スキップ（START）";
                 dictionary["Note Menu (Select)"] = "ノート画面表示（SELECT）";
                 dictionary["Switch to Left (L1)"] = "左にタブ移動（L1）";
-                dictionary["Run / Switch to Right (R1)"] = "走る / 右にタブ移動（R2）";
+                dictionary["Run / Switch to Right (R1)"] = "走る / 右にタブ移動（R1）";
                 dictionary["Custom Shortcut 1 (L2)"] = "カスタムショートカット1　(L2)";
                 dictionary["Custom Shortcut 2 (R2)"] = "カスタムショートカット2 (R2)";
                 dictionary["Turbo / Skip (L3)"] = "ターボ/スキップ (L3)";

@@ -113,6 +113,40 @@ namespace Sen2Launcher.Tests
             }
         }
 
+        /// <summary>
+        /// A message box under Mono is a form of Mono's own.
+        /// </summary>
+        static readonly Func<Form, bool> messageBox = f => f.GetType().Assembly == typeof(Form).Assembly;
+
+        [Fact]
+        public void SaveAfterAShortFileKeepsItAndTellsTheUser()
+        {
+            Directory.CreateDirectory(SettingsPaths.Folder);
+            string controller = "<controls>\n<control index='0' binding='0' action='5'/>\n</controls>";
+            string keyboard = "<Controls>\n<action id='0'>\n<binding type='1' key='1' mouse='0'/>\n"
+                + "<binding type='0' key='0' mouse='0'/>\n<binding type='0' key='0' mouse='0'/>\n</action>\n</Controls>";
+            File.WriteAllText(SettingsFile("input_controller.xml"), controller);
+            File.WriteAllText(SettingsFile("input.xml"), keyboard);
+            int refusals = 0;
+            FormCB cb = null;
+            WhileModal(() => cb = new FormCB(), (Form box) => { }, messageBox);
+            using (cb)
+            {
+                WhileModal(() => Click(cb, "buttonOK"), (Form box) => refusals++, messageBox);
+                Assert.True(cb.Visible);
+            }
+            FormMKB mkb = null;
+            WhileModal(() => mkb = new FormMKB(), (Form box) => { }, messageBox);
+            using (mkb)
+            {
+                WhileModal(() => Click(mkb, "buttonOK"), (Form box) => refusals++, messageBox);
+                Assert.True(mkb.Visible);
+            }
+            Assert.Equal(2, refusals);
+            Assert.Equal(controller, File.ReadAllText(SettingsFile("input_controller.xml")));
+            Assert.Equal(keyboard, File.ReadAllText(SettingsFile("input.xml")));
+        }
+
         [Fact]
         public void ControllerEntriesLoadInAnyOrder()
         {

@@ -64,13 +64,14 @@ namespace Sen2Launcher.Tests
 
         /// <summary>
         /// Opens a modal dialog with open, runs act on it once it shows, then closes it if act did not.
+        /// Only a dialog that which accepts counts, when which is given.
         /// </summary>
-        protected static void WhileModal<T>(Action open, Action<T> act) where T : Form
+        protected static void WhileModal<T>(Action open, Action<T> act, Func<T, bool> which = null) where T : Form
         {
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
                 if (dialog == null)
                     return;
                 timer.Stop();
