@@ -107,27 +107,27 @@ namespace Sen2Launcher
             {
                 xw.WriteStartDocument();
                 xw.WriteStartElement("controls");
-                writeControlEleemnt(xw, ControlAction.CM_CROSS, comboBoxButton1);
-                writeControlEleemnt(xw, ControlAction.CM_CIRCLE, comboBoxButton2);
-                writeControlEleemnt(xw, ControlAction.CM_SQUARE, comboBoxButton3);
-                writeControlEleemnt(xw, ControlAction.CM_TRIANGLE, comboBoxButton4);
-                writeControlEleemnt(xw, ControlAction.CM_START, comboBoxButtonStart);
-                writeControlEleemnt(xw, ControlAction.CM_SELECT, comboBoxButtonSelect);
-                writeControlEleemnt(xw, ControlAction.CM_L1, comboBoxButtonL1);
+                writeControlElement(xw, ControlAction.CM_CROSS, comboBoxButton1);
+                writeControlElement(xw, ControlAction.CM_CIRCLE, comboBoxButton2);
+                writeControlElement(xw, ControlAction.CM_SQUARE, comboBoxButton3);
+                writeControlElement(xw, ControlAction.CM_TRIANGLE, comboBoxButton4);
+                writeControlElement(xw, ControlAction.CM_START, comboBoxButtonStart);
+                writeControlElement(xw, ControlAction.CM_SELECT, comboBoxButtonSelect);
+                writeControlElement(xw, ControlAction.CM_L1, comboBoxButtonL1);
                 // R1 is written before L2 here while buttons lists L2 first. Both are keyed by
                 // index, so the output order does not matter to the loader.
-                writeControlEleemnt(xw, ControlAction.CM_R1, comboBoxButtonR1);
-                writeControlEleemnt(xw, ControlAction.CM_L2, comboBoxButtonL2);
-                writeControlEleemnt(xw, ControlAction.CM_R2, comboBoxButtonR2);
-                writeControlEleemnt(xw, ControlAction.CM_L3, comboBoxButtonL3);
-                writeControlEleemnt(xw, ControlAction.CM_R3, comboBoxButtonR3);
+                writeControlElement(xw, ControlAction.CM_R1, comboBoxButtonR1);
+                writeControlElement(xw, ControlAction.CM_L2, comboBoxButtonL2);
+                writeControlElement(xw, ControlAction.CM_R2, comboBoxButtonR2);
+                writeControlElement(xw, ControlAction.CM_L3, comboBoxButtonL3);
+                writeControlElement(xw, ControlAction.CM_R3, comboBoxButtonR3);
                 xw.WriteEndElement();
                 xw.WriteEndDocument();
             }
             Close();
         }
 
-        void writeControlEleemnt(XmlWriter writer, ControlAction binding, ComboBox comboBox)
+        void writeControlElement(XmlWriter writer, ControlAction binding, ComboBox comboBox)
         {
             writer.WriteStartElement("control");
             // index is the box's position in buttons, which is the order loadBindings reads back,
@@ -135,8 +135,7 @@ namespace Sen2Launcher
             writer.WriteAttributeString("index", Array.IndexOf(buttons, comboBox).ToString());
             writer.WriteAttributeString("binding", ((int)binding).ToString());
             // Every box has a selection here: buttonOK_Click saves nothing while one is empty.
-            int instruction = (int)((int)((comboBox.SelectedItem as ComboBoxActionItem).action));
-            writer.WriteAttributeString("action", instruction.ToString());
+            writer.WriteAttributeString("action", ((int)(comboBox.SelectedItem as ComboBoxActionItem).action).ToString());
             writer.WriteEndElement();
         }
 
