@@ -89,9 +89,7 @@ namespace Sen2Launcher
 
             for (int i = 0; i < NUM_MAPPINGS; i++)
             {
-                // The format string has no placeholder, so every element is named "binding" and
-                // the index is ignored.
-                writer.WriteStartElement(string.Format("binding", i));
+                writer.WriteStartElement("binding");
                 writer.WriteAttributeString("type", ((int)bindings[i].type).ToString());
                 writer.WriteAttributeString("key", ((int)bindings[i].key.phyreCode).ToString());
                 writer.WriteAttributeString("mouse", ((int)bindings[i].mouseAction).ToString());
@@ -104,7 +102,7 @@ namespace Sen2Launcher
         {
             for (int i = 0; i < NUM_MAPPINGS; i++)
             {
-                reader.ReadToFollowing(string.Format("binding", i));
+                reader.ReadToFollowing("binding");
                 Binding binding = new Binding();
                 binding.type = (BindingType)int.Parse(reader.GetAttribute("type"));
                 binding.key = KeyMapping.Key.fromPhyreCode((KeyMapping.Phyre)int.Parse(reader.GetAttribute("key")));
