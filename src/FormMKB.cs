@@ -148,7 +148,7 @@ namespace Sen2Launcher
                         int id = int.Parse(reader.GetAttribute("id"));
                         // Ids of 100 and above are shifted down to follow index 14, e.g. id 102
                         // becomes 17. The result indexes the row list, not the enum.
-                        if (id >= 100) { id -= 100; id += 15; };
+                        if (id >= 100) { id -= 100; id += 15; }
                         bindingControls[id].ReadFrom(reader);
                         // Steps past the end of the action element before the next iteration
                         // searches for the following one.
