@@ -18,7 +18,7 @@ namespace Sen2Launcher
             this.buttonDefaults = new System.Windows.Forms.Button();
             this.buttonCancel = new System.Windows.Forms.Button();
             this.buttonOK = new System.Windows.Forms.Button();
-            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.tableLayoutPanelButtons = new System.Windows.Forms.TableLayoutPanel();
             this.labelButton1 = new System.Windows.Forms.Label();
             this.labelButton2 = new System.Windows.Forms.Label();
             this.labelButton3 = new System.Windows.Forms.Label();
@@ -43,9 +43,9 @@ namespace Sen2Launcher
             this.comboBoxButtonR2 = new System.Windows.Forms.ComboBox();
             this.comboBoxButtonL3 = new System.Windows.Forms.ComboBox();
             this.comboBoxButtonR3 = new System.Windows.Forms.ComboBox();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.tableLayoutPanel1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            this.pictureBoxButtons = new System.Windows.Forms.PictureBox();
+            this.tableLayoutPanelButtons.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxButtons)).BeginInit();
             this.SuspendLayout();
             // 
             // buttonDefaults
@@ -81,52 +81,52 @@ namespace Sen2Launcher
             this.buttonOK.UseVisualStyleBackColor = true;
             this.buttonOK.Click += new System.EventHandler(this.buttonOK_Click);
             // 
-            // tableLayoutPanel1
+            // tableLayoutPanelButtons
             // 
-            this.tableLayoutPanel1.ColumnCount = 2;
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 57.86408F));
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 42.13592F));
-            this.tableLayoutPanel1.Controls.Add(this.labelButton1, 0, 0);
-            this.tableLayoutPanel1.Controls.Add(this.labelButton2, 0, 1);
-            this.tableLayoutPanel1.Controls.Add(this.labelButton3, 0, 2);
-            this.tableLayoutPanel1.Controls.Add(this.labelButton4, 0, 3);
-            this.tableLayoutPanel1.Controls.Add(this.labelButtonStart, 0, 4);
-            this.tableLayoutPanel1.Controls.Add(this.labelButtonSelect, 0, 5);
-            this.tableLayoutPanel1.Controls.Add(this.labelButtonL1, 0, 6);
-            this.tableLayoutPanel1.Controls.Add(this.labelButtonL2, 0, 7);
-            this.tableLayoutPanel1.Controls.Add(this.labelButtonR1, 0, 8);
-            this.tableLayoutPanel1.Controls.Add(this.labelButtonR2, 0, 9);
-            this.tableLayoutPanel1.Controls.Add(this.labelButtonL3, 0, 10);
-            this.tableLayoutPanel1.Controls.Add(this.labelButtonR3, 0, 11);
-            this.tableLayoutPanel1.Controls.Add(this.comboBoxButton1, 1, 0);
-            this.tableLayoutPanel1.Controls.Add(this.comboBoxButton2, 1, 1);
-            this.tableLayoutPanel1.Controls.Add(this.comboBoxButton3, 1, 2);
-            this.tableLayoutPanel1.Controls.Add(this.comboBoxButton4, 1, 3);
-            this.tableLayoutPanel1.Controls.Add(this.comboBoxButtonStart, 1, 4);
-            this.tableLayoutPanel1.Controls.Add(this.comboBoxButtonSelect, 1, 5);
-            this.tableLayoutPanel1.Controls.Add(this.comboBoxButtonL1, 1, 6);
-            this.tableLayoutPanel1.Controls.Add(this.comboBoxButtonL2, 1, 7);
-            this.tableLayoutPanel1.Controls.Add(this.comboBoxButtonR1, 1, 8);
-            this.tableLayoutPanel1.Controls.Add(this.comboBoxButtonR2, 1, 9);
-            this.tableLayoutPanel1.Controls.Add(this.comboBoxButtonL3, 1, 10);
-            this.tableLayoutPanel1.Controls.Add(this.comboBoxButtonR3, 1, 11);
-            this.tableLayoutPanel1.Location = new System.Drawing.Point(64, 12);
-            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.RowCount = 12;
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(508, 360);
-            this.tableLayoutPanel1.TabIndex = 15;
+            this.tableLayoutPanelButtons.ColumnCount = 2;
+            this.tableLayoutPanelButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 57.86408F));
+            this.tableLayoutPanelButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 42.13592F));
+            this.tableLayoutPanelButtons.Controls.Add(this.labelButton1, 0, 0);
+            this.tableLayoutPanelButtons.Controls.Add(this.labelButton2, 0, 1);
+            this.tableLayoutPanelButtons.Controls.Add(this.labelButton3, 0, 2);
+            this.tableLayoutPanelButtons.Controls.Add(this.labelButton4, 0, 3);
+            this.tableLayoutPanelButtons.Controls.Add(this.labelButtonStart, 0, 4);
+            this.tableLayoutPanelButtons.Controls.Add(this.labelButtonSelect, 0, 5);
+            this.tableLayoutPanelButtons.Controls.Add(this.labelButtonL1, 0, 6);
+            this.tableLayoutPanelButtons.Controls.Add(this.labelButtonL2, 0, 7);
+            this.tableLayoutPanelButtons.Controls.Add(this.labelButtonR1, 0, 8);
+            this.tableLayoutPanelButtons.Controls.Add(this.labelButtonR2, 0, 9);
+            this.tableLayoutPanelButtons.Controls.Add(this.labelButtonL3, 0, 10);
+            this.tableLayoutPanelButtons.Controls.Add(this.labelButtonR3, 0, 11);
+            this.tableLayoutPanelButtons.Controls.Add(this.comboBoxButton1, 1, 0);
+            this.tableLayoutPanelButtons.Controls.Add(this.comboBoxButton2, 1, 1);
+            this.tableLayoutPanelButtons.Controls.Add(this.comboBoxButton3, 1, 2);
+            this.tableLayoutPanelButtons.Controls.Add(this.comboBoxButton4, 1, 3);
+            this.tableLayoutPanelButtons.Controls.Add(this.comboBoxButtonStart, 1, 4);
+            this.tableLayoutPanelButtons.Controls.Add(this.comboBoxButtonSelect, 1, 5);
+            this.tableLayoutPanelButtons.Controls.Add(this.comboBoxButtonL1, 1, 6);
+            this.tableLayoutPanelButtons.Controls.Add(this.comboBoxButtonL2, 1, 7);
+            this.tableLayoutPanelButtons.Controls.Add(this.comboBoxButtonR1, 1, 8);
+            this.tableLayoutPanelButtons.Controls.Add(this.comboBoxButtonR2, 1, 9);
+            this.tableLayoutPanelButtons.Controls.Add(this.comboBoxButtonL3, 1, 10);
+            this.tableLayoutPanelButtons.Controls.Add(this.comboBoxButtonR3, 1, 11);
+            this.tableLayoutPanelButtons.Location = new System.Drawing.Point(64, 12);
+            this.tableLayoutPanelButtons.Name = "tableLayoutPanelButtons";
+            this.tableLayoutPanelButtons.RowCount = 12;
+            this.tableLayoutPanelButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanelButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanelButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanelButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanelButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanelButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanelButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanelButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanelButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanelButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanelButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanelButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanelButtons.Size = new System.Drawing.Size(508, 360);
+            this.tableLayoutPanelButtons.TabIndex = 15;
             // 
             // labelButton1
             // 
@@ -368,22 +368,22 @@ namespace Sen2Launcher
             this.comboBoxButtonR3.Size = new System.Drawing.Size(209, 21);
             this.comboBoxButtonR3.TabIndex = 35;
             // 
-            // pictureBox1
+            // pictureBoxButtons
             // 
-            this.pictureBox1.Image = global::Sen2Launcher.Properties.Resources.buttons_controller_xbox;
-            this.pictureBox1.Location = new System.Drawing.Point(13, 12);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(45, 360);
-            this.pictureBox1.TabIndex = 16;
-            this.pictureBox1.TabStop = false;
+            this.pictureBoxButtons.Image = global::Sen2Launcher.Properties.Resources.buttons_controller_xbox;
+            this.pictureBoxButtons.Location = new System.Drawing.Point(13, 12);
+            this.pictureBoxButtons.Name = "pictureBoxButtons";
+            this.pictureBoxButtons.Size = new System.Drawing.Size(45, 360);
+            this.pictureBoxButtons.TabIndex = 16;
+            this.pictureBoxButtons.TabStop = false;
             // 
             // FormCB
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(584, 405);
-            this.Controls.Add(this.pictureBox1);
-            this.Controls.Add(this.tableLayoutPanel1);
+            this.Controls.Add(this.pictureBoxButtons);
+            this.Controls.Add(this.tableLayoutPanelButtons);
             this.Controls.Add(this.buttonDefaults);
             this.Controls.Add(this.buttonCancel);
             this.Controls.Add(this.buttonOK);
@@ -394,9 +394,9 @@ namespace Sen2Launcher
             this.Name = "FormCB";
             this.ShowIcon = false;
             this.Text = "控制器 按键映射";
-            this.tableLayoutPanel1.ResumeLayout(false);
-            this.tableLayoutPanel1.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            this.tableLayoutPanelButtons.ResumeLayout(false);
+            this.tableLayoutPanelButtons.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxButtons)).EndInit();
             this.ResumeLayout(false);
             ldr.m.load_resources(this);
         }
@@ -404,7 +404,7 @@ namespace Sen2Launcher
         private System.Windows.Forms.Button buttonDefaults;
         private System.Windows.Forms.Button buttonCancel;
         private System.Windows.Forms.Button buttonOK;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanelButtons;
         private System.Windows.Forms.Label labelButton1;
         private System.Windows.Forms.Label labelButton2;
         private System.Windows.Forms.Label labelButton3;
@@ -429,6 +429,6 @@ namespace Sen2Launcher
         private System.Windows.Forms.ComboBox comboBoxButtonR2;
         private System.Windows.Forms.ComboBox comboBoxButtonL3;
         private System.Windows.Forms.ComboBox comboBoxButtonR3;
-        internal System.Windows.Forms.PictureBox pictureBox1;
+        internal System.Windows.Forms.PictureBox pictureBoxButtons;
     }
 }

@@ -99,7 +99,7 @@ namespace Sen2Launcher
             this.buttonConsole = new System.Windows.Forms.Button();
             this.buttonPortable = new System.Windows.Forms.Button();
             this.groupBoxTurbo = new System.Windows.Forms.GroupBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelTurboBattle = new System.Windows.Forms.Label();
             this.labelTurboField = new System.Windows.Forms.Label();
             this.numericUpDownTurboField = new System.Windows.Forms.NumericUpDown();
             this.numericUpDownTurboBattle = new System.Windows.Forms.NumericUpDown();
@@ -886,7 +886,7 @@ namespace Sen2Launcher
             // 
             // groupBoxTurbo
             // 
-            this.groupBoxTurbo.Controls.Add(this.label1);
+            this.groupBoxTurbo.Controls.Add(this.labelTurboBattle);
             this.groupBoxTurbo.Controls.Add(this.labelTurboField);
             this.groupBoxTurbo.Controls.Add(this.numericUpDownTurboField);
             this.groupBoxTurbo.Controls.Add(this.numericUpDownTurboBattle);
@@ -898,14 +898,14 @@ namespace Sen2Launcher
             this.groupBoxTurbo.TabStop = false;
             this.groupBoxTurbo.Text = "加速模式";
             // 
-            // label1
+            // labelTurboBattle
             // 
-            this.label1.Location = new System.Drawing.Point(6, 42);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(165, 20);
-            this.label1.TabIndex = 1;
-            this.label1.Text = "战斗加速";
-            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelTurboBattle.Location = new System.Drawing.Point(6, 42);
+            this.labelTurboBattle.Name = "labelTurboBattle";
+            this.labelTurboBattle.Size = new System.Drawing.Size(165, 20);
+            this.labelTurboBattle.TabIndex = 1;
+            this.labelTurboBattle.Text = "战斗加速";
+            this.labelTurboBattle.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // labelTurboField
             // 
@@ -1093,7 +1093,7 @@ namespace Sen2Launcher
         private CheckBox checkBoxTurbo;
         private CheckBox checkBoxSkipAll;
         private GroupBox groupBoxTurbo;
-        private Label label1;
+        private Label labelTurboBattle;
         private Label labelTurboField;
         private NumericUpDown numericUpDownTurboField;
         private NumericUpDown numericUpDownTurboBattle;

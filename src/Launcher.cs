@@ -1047,12 +1047,12 @@ namespace Sen2Launcher
                 if (comboBoxControl.SelectedItem.ToString() == "Xbox")
                 {
                     pictureBoxBtns.Image = Resources.buttons;
-                    controllerBindings.pictureBox1.Image = Resources.buttons_controller_xbox;
+                    controllerBindings.pictureBoxButtons.Image = Resources.buttons_controller_xbox;
                 }
                 if (comboBoxControl.SelectedItem.ToString() == "DualShock")
                 {
                     pictureBoxBtns.Image = Resources.buttons_ps;
-                    controllerBindings.pictureBox1.Image = Resources.buttons_controller_ps;
+                    controllerBindings.pictureBoxButtons.Image = Resources.buttons_controller_ps;
                 }
             }            
         }

@@ -163,12 +163,12 @@ namespace Sen2Launcher.Tests
             {
                 var buttons = Find<PictureBox>(launcher, "pictureBoxBtns");
                 System.Drawing.Image main = buttons.Image, controller = null;
-                WhileModal<FormCB>(() => Click(launcher, "buttonCB"), dialog => controller = Find<PictureBox>(dialog, "pictureBox1").Image);
+                WhileModal<FormCB>(() => Click(launcher, "buttonCB"), dialog => controller = Find<PictureBox>(dialog, "pictureBoxButtons").Image);
 
                 Select(launcher, "comboBoxControl", 1);
                 Assert.NotSame(main, buttons.Image);
                 System.Drawing.Image swapped = null;
-                WhileModal<FormCB>(() => Click(launcher, "buttonCB"), dialog => swapped = Find<PictureBox>(dialog, "pictureBox1").Image);
+                WhileModal<FormCB>(() => Click(launcher, "buttonCB"), dialog => swapped = Find<PictureBox>(dialog, "pictureBoxButtons").Image);
                 Assert.NotNull(controller);
                 Assert.NotSame(controller, swapped);
 
