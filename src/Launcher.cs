@@ -20,7 +20,7 @@ namespace Sen2Launcher
         private bool gamepadUsed = false;
         private Control selectedControl = null;
 
-        private XInput.Wrapper.X.Gamepad[] pads = new X.Gamepad[]
+        private X.Gamepad[] pads = new X.Gamepad[]
             {
                 X.Gamepad_1,
                 X.Gamepad_2,
@@ -124,7 +124,7 @@ namespace Sen2Launcher
 
             // Polling starts only when XInput is present. The gamepad selection begins on the
             // display-mode box so the first D-pad press has a starting point.
-            if (XInput.Wrapper.X.IsAvailable)
+            if (X.IsAvailable)
             {
                 foreach (X.Gamepad pad in pads)
                 {
@@ -1015,7 +1015,7 @@ namespace Sen2Launcher
         {
             // Polling threads are stopped when the form closes, so they do not keep the process
             // alive or raise events on a closed form.
-            XInput.Wrapper.X.StopPolling();
+            X.StopPolling();
         }
 
         /// <summary>
