@@ -493,8 +493,8 @@ namespace Sen2Launcher
         /// Settings are stored per user under LocalApplicationData, so no write access to the game
         /// folder is needed.
         /// </summary>
-        private String SettingsFilePath => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "TrailsOfColdSteel2");
-        private String SettingsFileName => Path.Combine(SettingsFilePath, "settings.xml");
+        private String SettingsFolder => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "TrailsOfColdSteel2");
+        private String SettingsFileName => Path.Combine(SettingsFolder, "settings.xml");
 
         /// <summary>
         /// The element order written here must match the order LoadSettings reads, because the
@@ -505,7 +505,7 @@ namespace Sen2Launcher
         {
             // CreateDirectory does nothing if the folder exists, and it is needed the first time
             // because XmlWriter.Create does not create folders.
-            Directory.CreateDirectory(SettingsFilePath);
+            Directory.CreateDirectory(SettingsFolder);
             XmlWriterSettings xws = new XmlWriterSettings();
             xws.Indent = true;
             xws.IndentChars = "\t";
